@@ -23,7 +23,13 @@ namespace etf {
         public expidetufactura_recibe_wsdl() {
             bool useDefaultCredentialsSetExplicitly = false;
             try {
-                this.Url = "https://www.expidetufactura.com.mx:443/cfdi/webservice/servidorAmbPruebas.php";
+                string urlSetting = System.Configuration.ConfigurationManager.AppSettings["etf.expidetufactura_recibe_wsdl"];
+                if ((urlSetting != null)) {
+                    this.Url = urlSetting;
+                }
+                else {
+                    this.Url = "https://www.expidetufactura.com.mx:443/cfdi/webservice/servidorAmbPruebas.php";
+                }
                 useDefaultCredentialsSetExplicitly = true;
             }
             finally {
@@ -82,6 +88,40 @@ namespace etf {
         /// <remarks/>
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    public delegate void recibeCompletedEventHandler(object sender, recibeCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class recibeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal recibeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string timbre {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
         }
     }
 }
