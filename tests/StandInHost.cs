@@ -7,7 +7,7 @@ using Xunit;
 static class StandInHost
 {
     public const string Rfc = "EKU9003173C9";
-    public const string Cfdi = "<cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/4\" Version=\"4.0\" Sello=\"U2VsbG8=\"><cfdi:Emisor Rfc=\"" + Rfc + "\" /></cfdi:Comprobante>";
+    public static readonly string Cfdi = "<cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/4\" Version=\"4.0\" Sello=\"U2VsbG8=\"><cfdi:Emisor Rfc=\"" + Rfc + "\" /></cfdi:Comprobante>";
 
     static StandInHost()
     {
