@@ -37,7 +37,7 @@ namespace StandIn
         // etf recibe: the stamped XML and code 200, or an empty stamp and the SAT's code.
         public string Recibe(byte[] cfd, out string codigo)
         {
-            Timbre timbre = Timbrar(new StreamReader(new MemoryStream(cfd)).ReadToEnd(), out codigo, out string mensaje);
+            Timbre timbre = Timbrar(new StreamReader(new MemoryStream(cfd)).ReadToEnd(), out codigo, out _);
             return timbre == null ? "" : timbre.Xml;
         }
 
