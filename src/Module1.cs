@@ -11,16 +11,16 @@ internal class Module1
     
     internal unsafe static void __ExpideTuFactura(sbyte* xmlin, sbyte* response)
     {
-        etf.expidetufactura_recibe_wsdl onj = null;
+        etf.expidetufactura_recibe_wsdl servicio = null;
         string codigo = null;
         string timbre = null;
         System.Exception ex2 = null;
         try
         {
-            onj = new etf.expidetufactura_recibe_wsdl();
+            servicio = new etf.expidetufactura_recibe_wsdl();
             // The XML file's raw bytes are sent, and the proxy base64-encodes them. The stamp
             // comes back in timbre and a status code in codigo.
-            codigo = onj.recibe(System.IO.File.ReadAllBytes(new string(xmlin)), ref timbre);
+            codigo = servicio.recibe(System.IO.File.ReadAllBytes(new string(xmlin)), ref timbre);
             if (!string.IsNullOrEmpty(timbre))
             {
                 System.IO.File.WriteAllText(new string(response), timbre, System.Text.Encoding.UTF8);
