@@ -14,7 +14,6 @@ internal class Module1
         etf.expidetufactura_recibe_wsdl servicio = null;
         string codigo = null;
         string timbre = null;
-        System.Exception ex2 = null;
         try
         {
             servicio = new etf.expidetufactura_recibe_wsdl();
@@ -34,9 +33,8 @@ internal class Module1
         }
         catch (System.Exception caught)
         {
-            ex2 = caught;
             // Any failure is reported the same way: reading the file, the SOAP call or the write.
-            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + ex2.Message + "\"></NorvofenURL>"));
+            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + caught.Message + "\"></NorvofenURL>"));
         }
     }
 
@@ -56,7 +54,6 @@ internal class Module1
         string responsePath = null;
         System.IO.StreamWriter log = null;
         almelia.WS_TFD servicio = null;
-        System.Exception ex2 = null;
         try
         {
             responsePath = new string(response);
@@ -84,8 +81,7 @@ internal class Module1
         }
         catch (System.Exception caught)
         {
-            ex2 = caught;
-            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + ex2.Message + "\"></NorvofenURL>"));
+            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + caught.Message + "\"></NorvofenURL>"));
         }
     }
 
@@ -93,7 +89,6 @@ internal class Module1
     {
         kn.TimbradorIntegradores servicio = null;
         string respuesta = null;
-        System.Exception ex2 = null;
         try
         {
             servicio = new kn.TimbradorIntegradores();
@@ -103,8 +98,7 @@ internal class Module1
         }
         catch (System.Exception caught)
         {
-            ex2 = caught;
-            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + ex2.Message + "\"></NorvofenURL>"));
+            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + caught.Message + "\"></NorvofenURL>"));
         }
     }
 }
