@@ -198,7 +198,7 @@ namespace almelia {
         }
         
         public WS_TFD() {
-            bool e = false;
+            bool useDefaultCredentialsSetExplicitly = false;
             try {
                 string urlSetting = System.Configuration.ConfigurationManager.AppSettings["almelia.WS_TFD"];
                 if ((urlSetting != null)) {
@@ -207,10 +207,10 @@ namespace almelia {
                 else {
                     this.Url = "https://www.almelia.mx/WS-TFD/WS-TFD.asmx";
                 }
-                e = true;
+                useDefaultCredentialsSetExplicitly = true;
             }
             finally {
-                if ((e == false)) {
+                if ((useDefaultCredentialsSetExplicitly == false)) {
                     Dispose(true);
                 }
             }
