@@ -49,11 +49,10 @@ namespace almelia {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_TimbrarCFDCompleted(object value0, TimbrarCFDCompletedEventArgs value1) {
-            TimbrarCFDCompletedEventHandler e = null;
-            e = timbrarCFDCompletedHandler;
-            if (((TimbrarCFDCompletedEventHandler)(e)) != null) {
-                e(value0, value1);
+        protected void raise_TimbrarCFDCompleted(object sender, TimbrarCFDCompletedEventArgs e) {
+            TimbrarCFDCompletedEventHandler handler = timbrarCFDCompletedHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
 
@@ -69,11 +68,10 @@ namespace almelia {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_CancelarCFDICompleted(object value0, CancelarCFDICompletedEventArgs value1) {
-            CancelarCFDICompletedEventHandler e = null;
-            e = cancelarCFDICompletedHandler;
-            if (((CancelarCFDICompletedEventHandler)(e)) != null) {
-                e(value0, value1);
+        protected void raise_CancelarCFDICompleted(object sender, CancelarCFDICompletedEventArgs e) {
+            CancelarCFDICompletedEventHandler handler = cancelarCFDICompletedHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
 
@@ -89,11 +87,10 @@ namespace almelia {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_TimbrarCFDPruebaCompleted(object value0, TimbrarCFDPruebaCompletedEventArgs value1) {
-            TimbrarCFDPruebaCompletedEventHandler e = null;
-            e = timbrarCFDPruebaCompletedHandler;
-            if (((TimbrarCFDPruebaCompletedEventHandler)(e)) != null) {
-                e(value0, value1);
+        protected void raise_TimbrarCFDPruebaCompleted(object sender, TimbrarCFDPruebaCompletedEventArgs e) {
+            TimbrarCFDPruebaCompletedEventHandler handler = timbrarCFDPruebaCompletedHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
 
@@ -109,11 +106,10 @@ namespace almelia {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_CambiarPasswordCompleted(object value0, CambiarPasswordCompletedEventArgs value1) {
-            CambiarPasswordCompletedEventHandler e = null;
-            e = cambiarPasswordCompletedHandler;
-            if (((CambiarPasswordCompletedEventHandler)(e)) != null) {
-                e(value0, value1);
+        protected void raise_CambiarPasswordCompleted(object sender, CambiarPasswordCompletedEventArgs e) {
+            CambiarPasswordCompletedEventHandler handler = cambiarPasswordCompletedHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
 
@@ -129,11 +125,10 @@ namespace almelia {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_ConsultarComplementoTimbreCompleted(object value0, ConsultarComplementoTimbreCompletedEventArgs value1) {
-            ConsultarComplementoTimbreCompletedEventHandler e = null;
-            e = consultarComplementoTimbreCompletedHandler;
-            if (((ConsultarComplementoTimbreCompletedEventHandler)(e)) != null) {
-                e(value0, value1);
+        protected void raise_ConsultarComplementoTimbreCompleted(object sender, ConsultarComplementoTimbreCompletedEventArgs e) {
+            ConsultarComplementoTimbreCompletedEventHandler handler = consultarComplementoTimbreCompletedHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
 
@@ -149,11 +144,10 @@ namespace almelia {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_ConsultarTimbrePorReferenciaCompleted(object value0, ConsultarTimbrePorReferenciaCompletedEventArgs value1) {
-            ConsultarTimbrePorReferenciaCompletedEventHandler e = null;
-            e = consultarTimbrePorReferenciaCompletedHandler;
-            if (((ConsultarTimbrePorReferenciaCompletedEventHandler)(e)) != null) {
-                e(value0, value1);
+        protected void raise_ConsultarTimbrePorReferenciaCompleted(object sender, ConsultarTimbrePorReferenciaCompletedEventArgs e) {
+            ConsultarTimbrePorReferenciaCompletedEventHandler handler = consultarTimbrePorReferenciaCompletedHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
 
@@ -169,11 +163,10 @@ namespace almelia {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_ConsultarEstadoComprobanteCompleted(object value0, ConsultarEstadoComprobanteCompletedEventArgs value1) {
-            ConsultarEstadoComprobanteCompletedEventHandler e = null;
-            e = consultarEstadoComprobanteCompletedHandler;
-            if (((ConsultarEstadoComprobanteCompletedEventHandler)(e)) != null) {
-                e(value0, value1);
+        protected void raise_ConsultarEstadoComprobanteCompleted(object sender, ConsultarEstadoComprobanteCompletedEventArgs e) {
+            ConsultarEstadoComprobanteCompletedEventHandler handler = consultarEstadoComprobanteCompletedHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
 
@@ -189,11 +182,10 @@ namespace almelia {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_ConsultarCreditosCompleted(object value0, ConsultarCreditosCompletedEventArgs value1) {
-            ConsultarCreditosCompletedEventHandler e = null;
-            e = consultarCreditosCompletedHandler;
-            if (((ConsultarCreditosCompletedEventHandler)(e)) != null) {
-                e(value0, value1);
+        protected void raise_ConsultarCreditosCompleted(object sender, ConsultarCreditosCompletedEventArgs e) {
+            ConsultarCreditosCompletedEventHandler handler = consultarCreditosCompletedHandler;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         
