@@ -232,7 +232,7 @@ namespace almelia {
         /// <remarks/>
         public string[] EndTimbrarCFD(System.IAsyncResult asyncResult) {
             object[] results = null;
-            results = ((object[])(this.EndInvoke(asyncResult)));
+            results = this.EndInvoke(asyncResult);
             return ((string[])(results[0]));
         }
         
@@ -287,7 +287,7 @@ namespace almelia {
         /// <remarks/>
         public string[] EndCancelarCFDI(System.IAsyncResult asyncResult) {
             object[] results = null;
-            results = ((object[])(this.EndInvoke(asyncResult)));
+            results = this.EndInvoke(asyncResult);
             return ((string[])(results[0]));
         }
         
@@ -338,7 +338,7 @@ namespace almelia {
         /// <remarks/>
         public string[] EndTimbrarCFDPrueba(System.IAsyncResult asyncResult) {
             object[] results = null;
-            results = ((object[])(this.EndInvoke(asyncResult)));
+            results = this.EndInvoke(asyncResult);
             return ((string[])(results[0]));
         }
         
@@ -386,7 +386,7 @@ namespace almelia {
         /// <remarks/>
         public string[] EndCambiarPassword(System.IAsyncResult asyncResult) {
             object[] results = null;
-            results = ((object[])(this.EndInvoke(asyncResult)));
+            results = this.EndInvoke(asyncResult);
             return ((string[])(results[0]));
         }
         
@@ -434,7 +434,7 @@ namespace almelia {
         /// <remarks/>
         public string[] EndConsultarComplementoTimbre(System.IAsyncResult asyncResult) {
             object[] results = null;
-            results = ((object[])(this.EndInvoke(asyncResult)));
+            results = this.EndInvoke(asyncResult);
             return ((string[])(results[0]));
         }
         
@@ -484,7 +484,7 @@ namespace almelia {
         /// <remarks/>
         public string[] EndConsultarTimbrePorReferencia(System.IAsyncResult asyncResult) {
             object[] results = null;
-            results = ((object[])(this.EndInvoke(asyncResult)));
+            results = this.EndInvoke(asyncResult);
             return ((string[])(results[0]));
         }
         
@@ -533,7 +533,7 @@ namespace almelia {
         /// <remarks/>
         public string[] EndConsultarEstadoComprobante(System.IAsyncResult asyncResult) {
             object[] results = null;
-            results = ((object[])(this.EndInvoke(asyncResult)));
+            results = this.EndInvoke(asyncResult);
             return ((string[])(results[0]));
         }
         
@@ -579,7 +579,7 @@ namespace almelia {
         /// <remarks/>
         public string[] EndConsultarCreditos(System.IAsyncResult asyncResult) {
             object[] results = null;
-            results = ((object[])(this.EndInvoke(asyncResult)));
+            results = this.EndInvoke(asyncResult);
             return ((string[])(results[0]));
         }
         
