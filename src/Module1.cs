@@ -28,13 +28,13 @@ internal class Module1
             {
                 // An empty or null stamp counts as failure, so the returned code goes into the
                 // error element.
-                System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + codigo + "\"></NorvofenURL>"));
+                System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + System.Security.SecurityElement.Escape(codigo) + "\"></NorvofenURL>"));
             }
         }
         catch (System.Exception caught)
         {
             // Any failure is reported the same way: reading the file, the SOAP call or the write.
-            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + caught.Message + "\"></NorvofenURL>"));
+            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + System.Security.SecurityElement.Escape(caught.Message) + "\"></NorvofenURL>"));
         }
     }
 
@@ -72,7 +72,7 @@ internal class Module1
             // into the message. Otherwise the fourth element is the stamp.
             if (resultado[1].Length != 0)
             {
-                System.IO.File.WriteAllText(responsePath, ("<NorvofenURL error=\"NorvofenURL Error:" + resultado[0] + ", " + resultado[1] + ", " + resultado[2] + "\"></NorvofenURL>"));
+                System.IO.File.WriteAllText(responsePath, ("<NorvofenURL error=\"NorvofenURL Error:" + System.Security.SecurityElement.Escape(resultado[0] + ", " + resultado[1] + ", " + resultado[2]) + "\"></NorvofenURL>"));
             }
             else
             {
@@ -81,7 +81,7 @@ internal class Module1
         }
         catch (System.Exception caught)
         {
-            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + caught.Message + "\"></NorvofenURL>"));
+            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + System.Security.SecurityElement.Escape(caught.Message) + "\"></NorvofenURL>"));
         }
     }
 
@@ -98,7 +98,7 @@ internal class Module1
         }
         catch (System.Exception caught)
         {
-            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + caught.Message + "\"></NorvofenURL>"));
+            System.IO.File.WriteAllText(new string(response), ("<NorvofenURL error=\"NorvofenURL Error:" + System.Security.SecurityElement.Escape(caught.Message) + "\"></NorvofenURL>"));
         }
     }
 }
